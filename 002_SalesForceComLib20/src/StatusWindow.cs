@@ -1,0 +1,67 @@
+using System.Threading;
+using System.Windows.Forms;
+using System.Timers;
+
+namespace SalesForceComLib20
+{
+    /// <summary>
+    /// Runs StatusFrm on its own thread with its own message loop, so the window keeps painting
+    /// while the calling thread waits on a CRM call.
+    /// </summary>
+    public class StatusWindow
+    {
+        delegate void CloseCallback();
+
+        string _statusText;
+        StatusFrm _frm;
+        Thread _domainThread;
+
+        
+
+        public StatusWindow(string statusText)
+        {
+            _statusText = statusText;
+        }
+
+        public void Show()
+        {
+            
+           
+            _domainThread = new Thread(DomainProc);
+            _domainThread.Start();
+           
+        }
+        /// <summary>
+        /// Can be called from any thread. It does nothing if the form has not been created yet.
+        /// </summary>
+        public void Close()
+        {
+            //ohne kann es passieren dass hier kein gültiges handle 
+            // vorhanden ist
+            if (_frm == null)
+            {
+                return;
+            }
+          
+            if (_frm.InvokeRequired)
+            {
+                // Runs Close again on the form's thread, where InvokeRequired is false.
+                CloseCallback d = new CloseCallback(Close);
+                _frm.Invoke(d, null);
+            }
+            else
+            {
+                _frm.Close();
+            }
+            
+
+        }
+        private void DomainProc()
+        {
+            // Created on this thread, so this thread owns the window handle and Application.Run
+            // drives its messages.
+            _frm = new StatusFrm(_statusText);
+            Application.Run(_frm);
+        }
+    }
+}
