@@ -1,6 +1,7 @@
 // Stand-in for the ShellExecute wrapper of the outside library Teldatia.Common.Win32.Shell,
 // which no registry serves: opens the file with the desktop's associated program through
-// Process.Start with the shell.
+// xdg-open (package xdg-utils), the desktop's shell for "open" here; Mono's own shell
+// execute runs only executables.
 using System.Diagnostics;
 
 namespace Teldatia.Common.Win32.Shell
@@ -18,10 +19,8 @@ namespace Teldatia.Common.Win32.Shell
 
         public void Execute()
         {
-            ProcessStartInfo info = new ProcessStartInfo(Path);
-            info.UseShellExecute = true;
-            info.Verb = Verb;
-            info.WindowStyle = ProcessWindowStyle.Normal;
+            ProcessStartInfo info = new ProcessStartInfo("xdg-open", "\"" + Path + "\"");
+            info.UseShellExecute = false;
             Process.Start(info);
         }
     }
