@@ -304,6 +304,21 @@ namespace SalesForceComLib20
 
         public void Update()
         {
+            if (!_exists)
+            {
+                throw new Exception("Invalid operation for non existing objects. Save object first");
+            }
+
+            WebReference.Asset asset = GetSalesForceAsset();
+            WebReference.sObject[] assets = { asset };
+            WebReference.SaveResult[] saveResults = SalesForceWebService.Service.update(assets);
+
+            // check the returned results for any errors
+            if (!saveResults[0].success)
+            {
+                throw new Exception("Asset.Update: " + saveResults[0].errors[0].message);
+            }
+            Debug.WriteLine("Asset.Update: Success");
         }
         /// <summary>
         /// Allowed only for existing assets. On success the Id is cleared and the asset counts as

@@ -7,7 +7,7 @@ namespace SalesForceComLib20
     [Guid("f12782ce-4def-4ab4-8793-7bd278509d43")]
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class SForceComApi : ISForceComApi
+    public partial class SForceComApi : ISForceComApi
     {
         /// <summary>
         /// Per instance; lets a caller switch off the wait window, e.g. when no UI should appear.
@@ -19,11 +19,6 @@ namespace SalesForceComLib20
         /// </summary>
         protected static UsersCollection _users;
         protected static UsersCollection _activeUsers;
-
-        public SForceComApi()
-        {
-            _showStatusWindow = true;
-        }
 
         public IAccountsCollection FindAccountByMatch(string match)
         {
@@ -142,11 +137,6 @@ namespace SalesForceComLib20
                 sw.Close();
             }
         }
-
-        public void AsyncFindAccountByName(string name)
-        {
-        }
-
 
         public IOpportunity FindOpportunityById(string id)
         {
