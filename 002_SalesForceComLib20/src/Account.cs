@@ -687,6 +687,7 @@ namespace SalesForceComLib20
 			salesforceAccount.BillingCity = _billingCity;
 			salesforceAccount.BillingCountry = _billingCountry;
 			salesforceAccount.NumberOfEmployees = _employees;
+			salesforceAccount.NumberOfEmployeesSpecified = true;
 			salesforceAccount.Phone = _phone;
 			salesforceAccount.Phone_2__c = _phone2;
 			salesforceAccount.EMAIL2__c = _mail;

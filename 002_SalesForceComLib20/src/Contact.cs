@@ -405,6 +405,7 @@ namespace SalesForceComLib20
 			salesforceContact.Department = _department;
 			salesforceContact.Teldatia_Identification__c = _identification;
 			salesforceContact.Birthdate =  _birthDate;
+			salesforceContact.BirthdateSpecified = true;
 			salesforceContact.Phone = _phone;
 			salesforceContact.MobilePhone = _mobilePhone;
 			salesforceContact.Email = _eMail;

@@ -15,6 +15,7 @@ namespace SalesForceComLib20
         string _statusText;
         StatusFrm _frm;
         Thread _domainThread;
+        readonly ManualResetEvent _loaded = new ManualResetEvent(false);
 
         
 
@@ -28,20 +29,22 @@ namespace SalesForceComLib20
             
            
             _domainThread = new Thread(DomainProc);
+            // A background thread, so that the window never keeps the process alive.
+            _domainThread.IsBackground = true;
             _domainThread.Start();
            
         }
         /// <summary>
-        /// Can be called from any thread. It does nothing if the form has not been created yet.
+        /// Can be called from any thread. It does nothing if the window was never shown, and
+        /// waits until a shown window is loaded, so that a fast call closes it too.
         /// </summary>
         public void Close()
         {
-            //ohne kann es passieren dass hier kein gültiges handle 
-            // vorhanden ist
-            if (_frm == null)
+            if (_domainThread == null)
             {
                 return;
             }
+            _loaded.WaitOne();
           
             if (_frm.InvokeRequired)
             {
@@ -61,6 +64,7 @@ namespace SalesForceComLib20
             // Created on this thread, so this thread owns the window handle and Application.Run
             // drives its messages.
             _frm = new StatusFrm(_statusText);
+            _frm.Load += delegate { _loaded.Set(); };
             Application.Run(_frm);
         }
     }
