@@ -73,6 +73,8 @@ namespace Tests
             ISForceComApi api = new SForceComApi();
             SoapException refused = Assert.Throws<SoapException>(() => api.Login("anna.admin@teldatia.example", "falsch"));
             Assert.Contains("INVALID_LOGIN", refused.Message);
+            // The refused login leaves a service without a session behind.
+            Assert.Contains("INVALID_SESSION_ID", Assert.ThrowsAny<SoapException>(() => api.FindAccountByMatch("MUELLER")).Message);
             api.Login("anna.admin@teldatia.example", "Start123");
             Assert.True(SalesForceWebService.LoggedIn);
             Assert.Equal("Müller Maschinenbau GmbH", api.FindAccountByMatch("MUELLER").GetAt(0).Name);
@@ -251,7 +253,7 @@ namespace Tests
             Assert.True(stored.IsPrimary);
             role.Delete();
             Assert.Equal(0, opportunity.GetContactRoles().Count);
-            Assert.Throws<Exception>(() => role.Delete());
+            Assert.StartsWith("OpportunityContactRole.Update: invalid cross reference id", Assert.Throws<Exception>(() => stored.Update()).Message);
         }
 
         [Fact]
@@ -342,6 +344,13 @@ namespace Tests
             Assert.Equal("Invalid operation for non existing objects. Save object first", Assert.Throws<Exception>(() => new Account().Update()).Message);
             Assert.Equal("Invalid operation for non existing objects. Save object first", Assert.Throws<Exception>(() => new Asset().Update()).Message);
             Assert.Throws<Exception>(() => new Opportunity().AddAttachment("x.pdf", "x.pdf"));
+        }
+
+        [Fact]
+        public void CallsBeforeLoginAreRefused()
+        {
+            SalesForceWebService.Logout();
+            Assert.Equal("You must call the Login-Function before using the service!", Assert.Throws<Exception>(() => new SForceComApi().FindAccountById("001000000000001")).Message);
         }
 
         [Fact]
