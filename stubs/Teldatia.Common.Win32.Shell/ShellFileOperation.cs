@@ -34,14 +34,16 @@ namespace Teldatia.Common.Win32.Shell
         {
             try
             {
-                foreach (string source in SourceFiles)
-                {
-                    if (Operation == FileOperations.Delete)
-                        Delete(source);
-                    else if (Operation == FileOperations.Rename)
-                        Move(SourceFiles[0], DestFiles[0]);
-                    else
+                if (Operation == FileOperations.Rename)
+                    Move(SourceFiles[0], DestFiles[0]);
+                else
+                    foreach (string source in SourceFiles)
                     {
+                        if (Operation == FileOperations.Delete)
+                        {
+                            Delete(source);
+                            continue;
+                        }
                         // Into the destination folder, or onto the full target name when the one
                         // destination is not a folder.
                         string target = Directory.Exists(DestFiles[0])
@@ -52,7 +54,6 @@ namespace Teldatia.Common.Win32.Shell
                         else
                             Copy(source, target);
                     }
-                }
                 return true;
             }
             catch (Exception)
