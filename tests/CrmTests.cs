@@ -71,12 +71,11 @@ namespace Tests
         public void LoginAcceptsASeededUserAndRefusesAWrongPassword()
         {
             ISForceComApi api = new SForceComApi();
-            SoapException refused = Assert.Throws<SoapException>(() => api.Login("anna.admin@teldatia.example", "falsch"));
-            Assert.Contains("INVALID_LOGIN", refused.Message);
-            // The refused login leaves a service without a session behind.
-            Assert.Contains("INVALID_SESSION_ID", Assert.ThrowsAny<SoapException>(() => api.FindAccountByMatch("MUELLER")).Message);
             api.Login("anna.admin@teldatia.example", "Start123");
             Assert.True(SalesForceWebService.LoggedIn);
+            SoapException refused = Assert.Throws<SoapException>(() => api.Login("anna.admin@teldatia.example", "falsch"));
+            Assert.Contains("INVALID_LOGIN", refused.Message);
+            // The refused login leaves the earlier session in place.
             Assert.Equal("Müller Maschinenbau GmbH", api.FindAccountByMatch("MUELLER").GetAt(0).Name);
         }
 
@@ -92,16 +91,22 @@ namespace Tests
             Opportunity opportunity = new Opportunity();
             opportunity.Name = "Erstauftrag";
             account.AddOpportunity(opportunity);
+            Opportunity second = new Opportunity();
+            second.Name = "Folgeauftrag";
+            account.AddOpportunity(second);
             Asset asset = new Asset();
             asset.Name = "Kundenportal";
             account.AddAsset(asset);
             account.Insert();
+            // Batches of one record: each further record comes with queryMore.
+            SalesForceWebService.Service.QueryOptionsValue.batchSize = 1;
 
             IAccount stored = api.FindAccountById(account.Id);
             Assert.Equal(account.Name, stored.Name);
             Assert.Equal("005000000000001", stored.OwnerId);
             Assert.Equal("Meier", stored.GetContacts().GetAt(0).LastName);
-            Assert.Equal("Erstauftrag", stored.GetOpportunities().GetAt(0).Name);
+            IOpportunitiesCollection opportunities = stored.GetOpportunities();
+            Assert.Equal(new[] { "Erstauftrag", "Folgeauftrag" }, Enumerable.Range(0, opportunities.Count).Select(i => opportunities.GetAt(i).Name).ToArray());
             Assert.Equal("Kundenportal", stored.GetAssets().GetAt(0).Name);
         }
 
@@ -293,14 +298,35 @@ namespace Tests
             Assert.Equal("Teldatia", stored.Family);
             product.Delete();
             Assert.Null(api.GetAllProducts().GetProduct(stored.Code));
+            // A product without a code is listed under the empty code.
+            product.Code = null;
+            product.Insert();
+            Assert.Equal(product.Id, api.GetAllProducts().GetProduct("").Id);
+            product.Delete();
+        }
+
+        /// <summary>An API whose user lists are not loaded yet, as in a new process.</summary>
+        class NewProcessApi : SForceComApi
+        {
+            public NewProcessApi()
+            {
+                _users = null;
+                _activeUsers = null;
+            }
         }
 
         [Fact]
         public void AllUsersAndActiveUsersOfTheGroupCompanies()
         {
-            ISForceComApi api = LoggedIn();
+            SalesForceWebService.Logout();
+            ISForceComApi api = new NewProcessApi();
+            // Failed first queries keep nothing, so the calls after the login load the lists.
+            Assert.Throws<Exception>(() => api.GetAllUsers());
+            Assert.Throws<Exception>(() => api.GetAllActiveUsers());
+            api.Login("anna.admin@teldatia.example", "Start123");
             IUsersCollection users = api.GetAllUsers();
             Assert.Equal(new[] { "Admin", "Berger", "Wolf" }, Enumerable.Range(0, users.Count).Select(i => users.GetAt(i).LastName).ToArray());
+            Assert.Equal(new[] { "Admin", "Berger", "Wolf" }, ((System.Collections.IEnumerable)users).Cast<IUser>().Select(user => user.LastName).ToArray());
             Assert.Equal("bberger", users.FindUserById("005000000000002").Alias);
             Assert.Equal("Wolf", users.FindUserToEmail("wera.wolf@welvovio.example").LastName);
             Assert.Null(users.FindUserToEmail("karl.kunde@extern.example"));

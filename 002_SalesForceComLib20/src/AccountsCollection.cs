@@ -66,7 +66,7 @@ namespace SalesForceComLib20
             string query = string.Format("select {0} from account where {1}", fieldList, conditionalExpression );
 
             QueryResult result = SalesForceWebService.Service.query(query);
-            WebReference.sObject[] records = result.records;
+            WebReference.sObject[] records = SalesForceWebService.AllRecords(result);
 
             // Cleared only after the service call returns, so a failing query keeps the previous
             // accounts.

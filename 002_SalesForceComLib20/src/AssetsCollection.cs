@@ -63,7 +63,7 @@ namespace SalesForceComLib20
             string query = string.Format("select {0} from asset where {1}", fieldList, conditionExpression);
 
             WebReference.QueryResult result = SalesForceWebService.Service.query(query);
-            WebReference.sObject[] records = result.records;
+            WebReference.sObject[] records = SalesForceWebService.AllRecords(result);
 
             // Cleared only after the service call returns, so a failing query keeps the old
             // contents.

@@ -74,7 +74,7 @@ namespace SalesForceComLib20
 				
 			QueryResult qr = SalesForceWebService.Service.query(query);
 
-			sObject[] sForceContacts = qr.records;
+			sObject[] sForceContacts = SalesForceWebService.AllRecords(qr);
 
 			// Cleared only after the query returns, so a failing call leaves the previous contents
 			// in place.

@@ -77,9 +77,9 @@ namespace SalesForceComLib20
 				
 			QueryResult qr = SalesForceWebService.Service.query(query);
 
-			sObject[] sForceOpps = qr.records;
+			sObject[] sForceOpps = SalesForceWebService.AllRecords(qr);
 
-			// Cleared only once the query succeeds; a null record array leaves the list empty.
+			// Cleared only once the query succeeds; an empty result leaves the list empty.
 			_opportunities.Clear();
 
 			if (sForceOpps != null)

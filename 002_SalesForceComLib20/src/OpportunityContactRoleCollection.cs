@@ -58,13 +58,13 @@ namespace SalesForceComLib20
             }
 
             WebReference.QueryResult result = SalesForceWebService.Service.query(query);
-            WebReference.sObject[] records = result.records;
+            WebReference.sObject[] records = SalesForceWebService.AllRecords(result);
 
             // Cleared only after the service call returns, so a query that throws leaves the
             // previous contents in place.
             _roles.Clear();
 
-            // A null records array yields an empty collection.
+            // An empty result yields an empty collection.
             if (records != null)
             {
                 foreach (WebReference.sObject tmp in records)

@@ -69,8 +69,8 @@ namespace SalesForceComLib20
         /// </summary>
         public string Description
         {
-            // Fields read from the service may be null; only Description is mapped to an empty
-            // string here.
+            // Fields read from the service may be null; Description and Code are mapped to an
+            // empty string here.
             get {return (_description == null) ? "" : _description; }
             set { _description = value;}
         }
@@ -80,7 +80,7 @@ namespace SalesForceComLib20
         /// </summary>
         public string Code
         {
-            get { return _productCode; }
+            get { return (_productCode == null) ? "" : _productCode; }
             set { _productCode = value; }
         }    
 

@@ -56,8 +56,8 @@ namespace SalesForceComLib20
         /// <param name="product">product to add to collection. </param>
         public void Add(IProduct product)
         {
-            // Throws if a product with the same code is already held, and a null code throws as
-            // well.
+            // Throws if a product with the same code is already held; a product without a code
+            // is held under the empty code.
             _products.Add(product.Code, product);
         }
 
@@ -135,14 +135,13 @@ namespace SalesForceComLib20
 
             QueryResult queryResult = SalesForceWebService.Service.query(sb.ToString());
 
-            sObject[] products = queryResult.records;
+            sObject[] products = SalesForceWebService.AllRecords(queryResult);
 
             // Everything held before is dropped, including products added by hand, before the new
             // results are loaded.
             _products.Clear();
 
-            // The service can return no records array for an empty result, which leaves the
-            // collection empty.
+            // An empty result leaves the collection empty.
             if (products != null)
             {
                 for (int i = 0; i < products.Length; i++)

@@ -191,14 +191,15 @@ namespace SalesForceComLib20
                 // status window or request.
                 if (_users == null)
                 {
-                    // Assigned before the query, so if the query fails the empty collection stays
-                    // cached and later calls return it without retrying.
-                    _users = new UsersCollection();
+                    // Cached only once the query succeeds, so a failed query is tried again by the
+                    // next call.
+                    UsersCollection users = new UsersCollection();
 
                     sw = new StatusWindow("CRM-Abfrage läuft. Bitte warten ...");
                     ShowStatusWindow(sw);
 
-                    _users.Query(User.ALL_DB_FIELDS, "CompanyName like '%Teldatia%' or CompanyName like '%RentaRex%' or CompanyName like '%Welvovio%'");
+                    users.Query(User.ALL_DB_FIELDS, "CompanyName like '%Teldatia%' or CompanyName like '%RentaRex%' or CompanyName like '%Welvovio%'");
+                    _users = users;
                 }
 
                 return _users;
@@ -222,15 +223,15 @@ namespace SalesForceComLib20
             {
                 if (_activeUsers == null)
                 {
-                    // Same caching as GetAllUsers; a failed query likewise leaves an empty cached
-                    // list.
-                    _activeUsers = new UsersCollection();
+                    // Same caching as GetAllUsers; a failed query likewise caches nothing.
+                    UsersCollection activeUsers = new UsersCollection();
 
                     sw = new StatusWindow("CRM-Abfrage läuft. Bitte warten ...");
                     ShowStatusWindow(sw);
 
-                    _activeUsers.Query(User.ALL_DB_FIELDS,
+                    activeUsers.Query(User.ALL_DB_FIELDS,
                                        "(CompanyName like '%Teldatia%' or CompanyName like '%RentaRex%' or CompanyName like '%Welvovio%') AND IsActive=TRUE");
+                    _activeUsers = activeUsers;
                 }
 
                 return _activeUsers;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using SalesForceComLib20.WebReference;
 
 namespace SalesForceComLib20
@@ -47,10 +48,10 @@ namespace SalesForceComLib20
 
         public static void Login(string user, string password)
         {
-            // A failing login throws here while _service is already replaced and _loggedIn keeps
-            // its old value.
-            _service = new SforceService();
-            LoginResult lr = _service.login(user, password);
+            // A failing login throws here and leaves the earlier service and session in place.
+            SforceService service = new SforceService();
+            LoginResult lr = service.login(user, password);
+            _service = service;
             // Later calls must go to the server URL returned by login, not the default endpoint.
             _service.Url = lr.serverUrl;
             _service.SessionHeaderValue = new SessionHeader();
@@ -64,6 +65,21 @@ namespace SalesForceComLib20
             _serviceCreatedDateTime = DateTime.Now;
             _userName = user;
             _password = password;
+        }
+
+        /// <summary>
+        /// The records of a query result together with those of every further batch, which
+        /// queryMore fetches while the result is not done.
+        /// </summary>
+        public static sObject[] AllRecords(QueryResult result)
+        {
+            List<sObject> records = new List<sObject>(result.records ?? new sObject[0]);
+            while (!result.done)
+            {
+                result = Service.queryMore(result.queryLocator);
+                records.AddRange(result.records);
+            }
+            return records.ToArray();
         }
 
         /// <summary>

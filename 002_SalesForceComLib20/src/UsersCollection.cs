@@ -24,7 +24,7 @@ namespace SalesForceComLib20
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return _users.GetEnumerator();
+            return _users.Values.GetEnumerator();
         }
 
         #endregion
@@ -78,11 +78,10 @@ namespace SalesForceComLib20
                 sSOQLStr = string.Format("select {0} from user", fieldList);
             }
 
-            // Only the records of this first result batch are read; no further batches are
-            // fetched.
+            // Every batch of the result is read, the further ones with queryMore.
             WebReference.QueryResult qr = SalesForceWebService.Service.query(sSOQLStr);
 
-            WebReference.sObject[] objects = qr.records;
+            WebReference.sObject[] objects = SalesForceWebService.AllRecords(qr);
 
             // Cleared only after the query returned, so a failing query leaves the previous
             // content in place.

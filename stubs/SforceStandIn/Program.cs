@@ -1,6 +1,6 @@
 // Stand-in for the CRM server: a small Salesforce SOAP enterprise endpoint (SOAP 1.1) on
 // 127.0.0.1 that keeps its records in memory, seeded from data.xml, and answers the calls the
-// CRM API makes: login, query, create, update, delete and describeSObject.
+// CRM API makes: login, query, queryMore, create, update, delete and describeSObject.
 // Usage: SforceStandIn.exe <port> [data file]
 using System;
 using System.IO;
