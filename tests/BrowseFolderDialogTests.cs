@@ -121,6 +121,9 @@ namespace Tests
             Gui.Answer(() => Click("menuItemFileImport"), form => Choose(form, chosen));
             Assert.Equal("import", File.ReadAllText(Path.Combine(_base, "import.txt")));
             Assert.Contains("import.txt", Names);
+            // Without a selected folder there is nothing to import into.
+            Tree.SelectedNode = null;
+            Assert.Empty(Gui.Answer(() => Click("menuItemFileImport"), form => form.Close()));
         }
 
         [Fact]

@@ -173,7 +173,8 @@ namespace CustomerFoldersComLib20
         #region "File/Folder procs"
         protected bool ImportFilesProc(TreeNode destNode)
         {
-            return ImportFilesProc(GetFullPathForTreeNode(destNode));
+            // Without a folder to import into nothing is imported, as with a drop.
+            return destNode != null && ImportFilesProc(GetFullPathForTreeNode(destNode));
         }
 
         /// <summary>
@@ -406,6 +407,7 @@ namespace CustomerFoldersComLib20
                 if (colWidth != int.MinValue + 1)
                     ch.Width = colWidth;
             }
+            columnKey.Close();
             this.ResumeLayout(true);
             //setzen des Splitters immer nachdem endggültige Größe über Resume Layout gesezt!
             int tempVSplitter = (int)appKey.GetValue("VSplitter_Left", int.MinValue + 1);
@@ -422,6 +424,7 @@ namespace CustomerFoldersComLib20
                         break;
                     }
             }
+            appKey.Close();
         }
 
         /// <summary>
@@ -436,9 +439,15 @@ namespace CustomerFoldersComLib20
             // Written in the same index-as-name scheme that BrowseFolderDialog_Load reads.
             foreach (ColumnHeader ch in listViewFiles.Columns)
                 columnKey.SetValue(listViewFiles.Columns.IndexOf(ch).ToString(), ch.Width);
-            appKey.SetValue("Width", this.Width);
-            appKey.SetValue("Height", this.Height);
-            appKey.SetValue("WindowState", (int)this.WindowState);
+            columnKey.Close();
+            // A minimized window's state and size are not kept; the ones stored before stay.
+            if (this.WindowState != FormWindowState.Minimized)
+            {
+                appKey.SetValue("Width", this.Width);
+                appKey.SetValue("Height", this.Height);
+                appKey.SetValue("WindowState", (int)this.WindowState);
+            }
+            appKey.Close();
         }
 
         private void menuItemTvContextMenuExpand_Click(object sender, EventArgs e)
@@ -588,6 +597,7 @@ namespace CustomerFoldersComLib20
             }
             catch (Exception ex)
             {
+                e.CancelEdit = true;
                 MessageBox.Show("Fehler beim Umbenennen der Datei: " + ex.Message, "Unerwartete Ausnahme", 
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

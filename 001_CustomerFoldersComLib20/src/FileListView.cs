@@ -189,6 +189,9 @@ namespace CustomerFoldersComLib20
 				
 						SmallImageList.Images.Add( smallIcon);
 						LargeImageList.Images.Add( largeIcon);
+						// The image lists keep copies, so the icons the shell made are destroyed.
+						ShellApi.DestroyIcon( smallIcon.Handle);
+						ShellApi.DestroyIcon( largeIcon.Handle);
 						
 						// The icon index is the one just added, so both image lists must stay in
 						// step with the items.

@@ -1,7 +1,8 @@
 // Stand-in for the SHGetFileInfo wrapper of the outside library Teldatia.Common.Win32.Shell,
 // which no registry serves: the type name is made from the file's extension, and every file
-// gets the same small or large application icon.
+// gets a new small or large application icon, which the caller destroys with DestroyIcon.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 
@@ -13,6 +14,20 @@ namespace Teldatia.Common.Win32.Shell
         {
             public IntPtr hIcon;
             public string szTypeName;
+        }
+
+        // The icons handed out and not yet destroyed, kept alive so their handles stay valid.
+        internal static readonly Dictionary<IntPtr, Icon> Icons = new Dictionary<IntPtr, Icon>();
+
+        /// <summary>Frees an icon that GetInfo made; returns 0 for a handle it does not know.</summary>
+        public static int DestroyIcon(IntPtr hIcon)
+        {
+            Icon icon;
+            if (!Icons.TryGetValue(hIcon, out icon))
+                return 0;
+            Icons.Remove(hIcon);
+            icon.Dispose();
+            return 1;
         }
     }
 
@@ -27,10 +42,6 @@ namespace Teldatia.Common.Win32.Shell
             SHGFI_TYPENAME = 0x400
         }
 
-        // Kept alive, so their handles stay valid for Icon.FromHandle.
-        private static readonly Icon SmallIcon = new Icon(SystemIcons.Application, 16, 16);
-        private static readonly Icon LargeIcon = new Icon(SystemIcons.Application, 32, 32);
-
         public static void GetInfo(string path, uint attributes, ref ShellApi.SHFILEINFO info, ShellFileInfoFlags flags)
         {
             if ((flags & ShellFileInfoFlags.SHGFI_TYPENAME) != 0)
@@ -39,7 +50,12 @@ namespace Teldatia.Common.Win32.Shell
                 info.szTypeName = extension.Length > 0 ? extension.ToUpperInvariant() + "-Datei" : "Datei";
             }
             if ((flags & ShellFileInfoFlags.SHGFI_ICON) != 0)
-                info.hIcon = ((flags & ShellFileInfoFlags.SHGFI_SMALLICON) != 0 ? SmallIcon : LargeIcon).Handle;
+            {
+                int size = (flags & ShellFileInfoFlags.SHGFI_SMALLICON) != 0 ? 16 : 32;
+                Icon icon = new Icon(SystemIcons.Application, size, size);
+                info.hIcon = icon.Handle;
+                ShellApi.Icons[info.hIcon] = icon;
+            }
         }
     }
 }
