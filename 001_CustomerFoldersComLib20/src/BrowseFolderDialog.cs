@@ -521,7 +521,7 @@ namespace CustomerFoldersComLib20
 
         private void menuItemViewRefresh_Click(object sender, EventArgs e)
         {
-            listViewFiles.ReloadDirectory();;
+            listViewFiles.ReloadDirectory();
         }
 
         private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -578,7 +578,7 @@ namespace CustomerFoldersComLib20
 
         private void listViewFiles_AfterLabelEdit(object sender, LabelEditEventArgs e)
         {
-            ListViewItem item = (ListViewItem)listViewFiles.Items[e.Item];
+            ListViewItem item = listViewFiles.Items[e.Item];
             // Label is null when the edit is cancelled. item.Text still holds the old name here,
             // which is why the source path is built from it.
             if (e.Label == null)

@@ -200,7 +200,7 @@ namespace CustomerFoldersComLib20
 						// Size
 						ListViewItem.ListViewSubItem subItem;
 						subItem = item.SubItems.Add( FormatFileSize(f.Length));
-						subItem.Tag = (long)f.Length;
+						subItem.Tag = f.Length;
 						
 						// Type
 						item.SubItems.Add( fileType);

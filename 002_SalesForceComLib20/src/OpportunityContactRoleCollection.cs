@@ -37,7 +37,7 @@ namespace SalesForceComLib20
 
         public IOpportunityContactRole GetAt(int index)
         {
-            return (IOpportunityContactRole)_roles[index];
+            return _roles[index];
         }
 
         /// <summary>
