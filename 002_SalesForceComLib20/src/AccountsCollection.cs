@@ -74,11 +74,11 @@ namespace SalesForceComLib20
             
             if (records != null)
             {
-                foreach (WebReference.sObject tmp in records)
+                foreach (WebReference.sObject record in records)
                 {
                     // Each record is cast to Account; a record of another type throws
                     // InvalidCastException.
-                    Account acc = new Account((WebReference.Account)tmp);
+                    Account acc = new Account((WebReference.Account)record);
                     _accounts.Add(acc);
                 }
             }

@@ -55,8 +55,8 @@ namespace SalesForceComLib20
             _installDate = null;
             _purchaseDate = null;
             _usageEndDate = null;
-            // This is DateTime.MinValue, the same value the getter returns for null.
-            _lastModifiedDate = new DateTime(DateTime.MinValue.Ticks);
+            // The same value the getter returns for null.
+            _lastModifiedDate = DateTime.MinValue;
         }
 
 
@@ -351,9 +351,9 @@ namespace SalesForceComLib20
                 throw new Exception("Asset " + Name + " allready exists.");
             }
 
-            WebReference.Asset account = GetSalesForceAsset();
-            WebReference.sObject[] accounts = { account };
-            WebReference.SaveResult[] saveResults = SalesForceWebService.Service.create(accounts);
+            WebReference.Asset asset = GetSalesForceAsset();
+            WebReference.sObject[] assets = { asset };
+            WebReference.SaveResult[] saveResults = SalesForceWebService.Service.create(assets);
 
             // check the returned results for any errors
             if (!saveResults[0].success)

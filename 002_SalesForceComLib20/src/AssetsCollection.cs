@@ -71,11 +71,11 @@ namespace SalesForceComLib20
 
             if (records != null)
             {
-                foreach (WebReference.sObject tmp in records)
+                foreach (WebReference.sObject record in records)
                 {
                     // Each record is cast to Asset; a record of another type throws
                     // InvalidCastException.
-                    Asset asset = new Asset((WebReference.Asset)tmp);
+                    Asset asset = new Asset((WebReference.Asset)record);
                     _assets.Add(asset);
                 }
             }

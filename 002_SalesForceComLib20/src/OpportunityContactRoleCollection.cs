@@ -67,11 +67,11 @@ namespace SalesForceComLib20
             // An empty result yields an empty collection.
             if (records != null)
             {
-                foreach (WebReference.sObject tmp in records)
+                foreach (WebReference.sObject record in records)
                 {
                     // Every record is cast to OpportunityContactRole; a record of another type
                     // throws InvalidCastException.
-                    OpportunityContactRole role = new OpportunityContactRole((WebReference.OpportunityContactRole)tmp);
+                    OpportunityContactRole role = new OpportunityContactRole((WebReference.OpportunityContactRole)record);
                     _roles.Add(role);
                 }
             }
